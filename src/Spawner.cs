@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public partial class Spawner : MonoBehaviour
+{
+    private void Start() {
+        Vector3 nextPosition = transform.position;
+        // Offset's world position is used as the per-copy step, not a location.
+        Vector3 jump = offset.position;
+        // Count zero or negative spawns nothing.
+        for (int i = 0; i < count; ++i) {
+            GameObject clone = Instantiate<GameObject>(prefab);
+            clone.transform.position = nextPosition;
+            nextPosition += jump;
+        }
+    }
+}
