@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class Follow : MonoBehaviour
 {
+    public Transform camera, target;
+
     private void Update() {
         // Midpoint of camera and target, flattened onto the ground plane.
         Vector3 position = (camera.position + target.position) * 0.5f;

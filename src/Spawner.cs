@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class Spawner : MonoBehaviour
 {
+    public GameObject prefab;
+    public Transform offset;
+    public int count;
+
     private void Start() {
         Vector3 nextPosition = transform.position;
         // Offset's world position is used as the per-copy step, not a location.
