@@ -12,7 +12,7 @@ public partial class Spawner : MonoBehaviour
         Vector3 jump = offset.position;
         // Count zero or negative spawns nothing.
         for (int i = 0; i < count; ++i) {
-            GameObject clone = Instantiate<GameObject>(prefab);
+            GameObject clone = Instantiate(prefab);
             clone.transform.position = nextPosition;
             nextPosition += jump;
         }
