@@ -24,8 +24,8 @@ public class GameObject
     public static GameObject[] clones = [];
     public Transform transform = new();
 
-    public static T Instantiate<T>(T original) where T : GameObject, new() {
-        T clone = new();
+    public static GameObject Instantiate(GameObject original) {
+        GameObject clone = new();
         clones = [.. clones, clone];
         return clone;
     }
